@@ -32,6 +32,13 @@ namespace SnakeInitial
         /// and 0 the computer; otherwise 1 is player 1, 2 is player 2 and 0 the last player.
         /// </summary>
         int player = 0, PlayerTurnCount = 0;
+        /// <summary>
+        /// What the last dice roll changed, as it was just before that roll, for Undo.
+        /// </summary>
+        int UndoTurnCount = 0;
+        string UndoTurnText, UndoDiceText;
+        System.Drawing.Color UndoTurnColor, UndoDiceColor;
+        System.Drawing.Point UndoTrailLocation;
         public SnakeBoard() //default constructor
         {
             InitializeComponent();
@@ -117,6 +124,12 @@ namespace SnakeInitial
         /// </summary>
         private void BtDice_Click(object sender, EventArgs e)
         {
+            UndoTurnCount = PlayerTurnCount;
+            UndoTurnText = LblPlayersTurn.Text;
+            UndoTurnColor = LblPlayersTurn.ForeColor;
+            UndoDiceText = TbDice.Text;
+            UndoDiceColor = TbDice.ForeColor;
+            UndoTrailLocation = Pbtrail.Location;
             MscriptFileUndo.Enabled = true;
             MsFileNewGame.Enabled = true;
 
@@ -226,7 +239,14 @@ namespace SnakeInitial
 
         private void MscriptFileUndo_Click(object sender, EventArgs e)
         {
-
+            // Takes back the last roll only; Undo stays disabled until the next roll.
+            PlayerTurnCount = UndoTurnCount;
+            LblPlayersTurn.Text = UndoTurnText;
+            LblPlayersTurn.ForeColor = UndoTurnColor;
+            TbDice.Text = UndoDiceText;
+            TbDice.ForeColor = UndoDiceColor;
+            Pbtrail.Location = UndoTrailLocation;
+            MscriptFileUndo.Enabled = false;
         }
 
     }

@@ -154,6 +154,30 @@ namespace SnakeInitial.Tests
         }
 
         [Test]
+        public void UndoTakesBackTheLastRoll()
+        {
+            Point trail = Find("Pbtrail").Location;
+            Color dice = Find("TbDice").ForeColor;
+            Dice().PerformClick();
+            Menu("MscriptFileUndo").PerformClick();
+            AssertTurn("Player Turn", Color.Green);
+            Assert.AreEqual("", Find("TbDice").Text);
+            Assert.AreEqual(dice, Find("TbDice").ForeColor);
+            Assert.AreEqual(trail, Find("Pbtrail").Location);
+            Assert.IsFalse(Menu("MscriptFileUndo").Enabled);
+
+            Menu("ObjPlayer3").PerformClick();
+            Dice().PerformClick();
+            string first = Find("TbDice").Text;
+            Dice().PerformClick();
+            Menu("MscriptFileUndo").PerformClick();
+            AssertTurn("Player 2 Turn", Color.Navy);
+            Assert.AreEqual(first, Find("TbDice").Text);
+            Assert.AreEqual(Color.Green, Find("TbDice").ForeColor);
+            Roll("Player 3 Turn", Color.Purple, Color.Navy);
+        }
+
+        [Test]
         public void ExitClosesTheWindow()
         {
             Menu("exitToolStripMenuItem").PerformClick();

@@ -114,6 +114,16 @@ namespace SnakeInitial
 
         }
 
+        private void howToPlayToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Choose the mode under Files > Players: Player vs Computer, 2 Players or 3 Players." +
+                "\nPress Dice to roll a number from 1 to 6." +
+                "\nThe label names who rolls next; the dice box takes the colour of the one who rolled." +
+                "\nFiles > New Game (Ctrl+N) starts over in player-vs-computer mode." +
+                "\nFiles > Undo (Ctrl+Z) takes back the last roll." +
+                "\nFiles > Exit (Alt+F4) quits.");
+        }
+
         private void groupBox1_Enter(object sender, EventArgs e)
         {
         }

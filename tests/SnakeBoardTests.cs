@@ -190,5 +190,11 @@ namespace SnakeInitial.Tests
         {
             Assert.IsTrue(SeesMessageBox("MScriptHelpAboutSBPC"));
         }
+
+        [Test]
+        public void HowToPlayShowsAMessageBox()
+        {
+            Assert.IsTrue(SeesMessageBox("howToPlayToolStripMenuItem"));
+        }
     }
 }

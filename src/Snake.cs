@@ -233,6 +233,9 @@ namespace SnakeInitial
         {
             // Always returns to player-vs-computer mode with the player to roll, and disables Undo
             // and New Game until the next roll.
+            ObjPlayerVsComputer.Checked = true;
+            ObjPlayer2.Checked = false;
+            ObjPlayer3.Checked = false;
             player = 1;
             PlayerTurnCount = 1;
             LblPlayersTurn.ForeColor = System.Drawing.Color.Green;

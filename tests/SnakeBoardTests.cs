@@ -146,6 +146,9 @@ namespace SnakeInitial.Tests
             Menu("ObjPlayer3").PerformClick();
             Dice().PerformClick();
             Menu("MsFileNewGame").PerformClick();
+            Assert.IsTrue(Menu("ObjPlayerVsComputer").Checked);
+            Assert.IsFalse(Menu("ObjPlayer2").Checked);
+            Assert.IsFalse(Menu("ObjPlayer3").Checked);
             AssertTurn("Player Turn", Color.Green);
             Assert.AreEqual("", Find("TbDice").Text);
             Assert.IsFalse(Menu("MscriptFileUndo").Enabled);

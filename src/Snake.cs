@@ -52,7 +52,7 @@ namespace SnakeInitial
             LblPlayersTurn.ForeColor = System.Drawing.Color.Green;
             LblPlayersTurn.Text = "Player Turn";
             // Undo and New Game stay disabled until the first roll.
-            MscriptFileUndo.Enabled = false;
+            MsFileUndo.Enabled = false;
             MsFileNewGame.Enabled = false;
         }
 
@@ -105,7 +105,7 @@ namespace SnakeInitial
             Application.Exit();
         }
 
-        private void MScriptHelpAboutSBPC_Click(object sender, EventArgs e)
+        private void MsHelpAboutSBPC_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Game Name : Snake Board PC game\nVersion          : 1.0\nDeveloper     : Jordan Vale" +
                 " \n\t      (Student From Example Institute,INDIA)" +
@@ -140,7 +140,7 @@ namespace SnakeInitial
             UndoDiceText = TbDice.Text;
             UndoDiceColor = TbDice.ForeColor;
             UndoTrailLocation = Pbtrail.Location;
-            MscriptFileUndo.Enabled = true;
+            MsFileUndo.Enabled = true;
             MsFileNewGame.Enabled = true;
 
             if(player == 1)
@@ -241,7 +241,7 @@ namespace SnakeInitial
             LblPlayersTurn.ForeColor = System.Drawing.Color.Green;
             LblPlayersTurn.Text = "Player Turn";
             TbDice.Clear();
-            MscriptFileUndo.Enabled = false;
+            MsFileUndo.Enabled = false;
             MsFileNewGame.Enabled = false;
         }
 
@@ -250,7 +250,7 @@ namespace SnakeInitial
 
         }
 
-        private void MscriptFileUndo_Click(object sender, EventArgs e)
+        private void MsFileUndo_Click(object sender, EventArgs e)
         {
             // Takes back the last roll only; Undo stays disabled until the next roll.
             PlayerTurnCount = UndoTurnCount;
@@ -259,7 +259,7 @@ namespace SnakeInitial
             TbDice.Text = UndoDiceText;
             TbDice.ForeColor = UndoDiceColor;
             Pbtrail.Location = UndoTrailLocation;
-            MscriptFileUndo.Enabled = false;
+            MsFileUndo.Enabled = false;
         }
 
     }

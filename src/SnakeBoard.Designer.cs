@@ -36,10 +36,10 @@ namespace SnakeInitial
             this.ObjPlayer2 = new System.Windows.Forms.ToolStripMenuItem();
             this.ObjPlayer3 = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.MScriptHelp = new System.Windows.Forms.ToolStripMenuItem();
-            this.MScriptHelpAboutSBPC = new System.Windows.Forms.ToolStripMenuItem();
+            this.MsHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.MsHelpAboutSBPC = new System.Windows.Forms.ToolStripMenuItem();
             this.MsFileNewGame = new System.Windows.Forms.ToolStripMenuItem();
-            this.MscriptFileUndo = new System.Windows.Forms.ToolStripMenuItem();
+            this.MsFileUndo = new System.Windows.Forms.ToolStripMenuItem();
             this.BtDice = new System.Windows.Forms.Button();
             this.TbDice = new System.Windows.Forms.TextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -57,7 +57,7 @@ namespace SnakeInitial
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.filesToolStripMenuItem,
-            this.MScriptHelp});
+            this.MsHelp});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(737, 24);
@@ -68,7 +68,7 @@ namespace SnakeInitial
             // 
             this.filesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.MsFileNewGame,
-            this.MscriptFileUndo,
+            this.MsFileUndo,
             this.playersToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.filesToolStripMenuItem.Name = "filesToolStripMenuItem";
@@ -117,21 +117,21 @@ namespace SnakeInitial
             this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // MScriptHelp
+            // MsHelp
             // 
-            this.MScriptHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MsHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.howToPlayToolStripMenuItem,
-            this.MScriptHelpAboutSBPC});
-            this.MScriptHelp.Name = "MScriptHelp";
-            this.MScriptHelp.Size = new System.Drawing.Size(44, 20);
-            this.MScriptHelp.Text = "Help";
+            this.MsHelpAboutSBPC});
+            this.MsHelp.Name = "MsHelp";
+            this.MsHelp.Size = new System.Drawing.Size(44, 20);
+            this.MsHelp.Text = "Help";
             // 
-            // MScriptHelpAboutSBPC
+            // MsHelpAboutSBPC
             // 
-            this.MScriptHelpAboutSBPC.Name = "MScriptHelpAboutSBPC";
-            this.MScriptHelpAboutSBPC.Size = new System.Drawing.Size(152, 22);
-            this.MScriptHelpAboutSBPC.Text = "About SBPC";
-            this.MScriptHelpAboutSBPC.Click += new System.EventHandler(this.MScriptHelpAboutSBPC_Click);
+            this.MsHelpAboutSBPC.Name = "MsHelpAboutSBPC";
+            this.MsHelpAboutSBPC.Size = new System.Drawing.Size(152, 22);
+            this.MsHelpAboutSBPC.Text = "About SBPC";
+            this.MsHelpAboutSBPC.Click += new System.EventHandler(this.MsHelpAboutSBPC_Click);
             // 
             // MsFileNewGame
             // 
@@ -141,13 +141,13 @@ namespace SnakeInitial
             this.MsFileNewGame.Text = "New Game";
             this.MsFileNewGame.Click += new System.EventHandler(this.newGameToolStripMenuItem_Click);
             // 
-            // MscriptFileUndo
+            // MsFileUndo
             // 
-            this.MscriptFileUndo.Name = "MscriptFileUndo";
-            this.MscriptFileUndo.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z;
-            this.MscriptFileUndo.Size = new System.Drawing.Size(175, 22);
-            this.MscriptFileUndo.Text = "Undo";
-            this.MscriptFileUndo.Click += new System.EventHandler(this.MscriptFileUndo_Click);
+            this.MsFileUndo.Name = "MsFileUndo";
+            this.MsFileUndo.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z;
+            this.MsFileUndo.Size = new System.Drawing.Size(175, 22);
+            this.MsFileUndo.Text = "Undo";
+            this.MsFileUndo.Click += new System.EventHandler(this.MsFileUndo_Click);
             // 
             // BtDice
             // 
@@ -258,10 +258,10 @@ namespace SnakeInitial
         private System.Windows.Forms.ToolStripMenuItem ObjPlayer2;
         private System.Windows.Forms.ToolStripMenuItem ObjPlayer3;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem MScriptHelp;
-        private System.Windows.Forms.ToolStripMenuItem MScriptHelpAboutSBPC;
+        private System.Windows.Forms.ToolStripMenuItem MsHelp;
+        private System.Windows.Forms.ToolStripMenuItem MsHelpAboutSBPC;
         private System.Windows.Forms.ToolStripMenuItem MsFileNewGame;
-        private System.Windows.Forms.ToolStripMenuItem MscriptFileUndo;
+        private System.Windows.Forms.ToolStripMenuItem MsFileUndo;
         private System.Windows.Forms.Button BtDice;
         private System.Windows.Forms.TextBox TbDice;
         private System.Windows.Forms.GroupBox groupBox1;

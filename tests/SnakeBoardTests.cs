@@ -92,7 +92,7 @@ namespace SnakeInitial.Tests
         public void StartShowsPlayerTurnWithUndoAndNewGameDisabled()
         {
             AssertTurn("Player Turn", Color.Green);
-            Assert.IsFalse(Menu("MscriptFileUndo").Enabled);
+            Assert.IsFalse(Menu("MsFileUndo").Enabled);
             Assert.IsFalse(Menu("MsFileNewGame").Enabled);
         }
 
@@ -101,7 +101,7 @@ namespace SnakeInitial.Tests
         {
             Roll("Computer Turn", Color.Navy, Color.Green);
             Assert.AreEqual(200, Find("Pbtrail").Location.Y);
-            Assert.IsTrue(Menu("MscriptFileUndo").Enabled);
+            Assert.IsTrue(Menu("MsFileUndo").Enabled);
             Assert.IsTrue(Menu("MsFileNewGame").Enabled);
             Roll("Player Turn", Color.Green, Color.Navy);
             Assert.AreEqual(150, Find("Pbtrail").Location.Y);
@@ -151,7 +151,7 @@ namespace SnakeInitial.Tests
             Assert.IsFalse(Menu("ObjPlayer3").Checked);
             AssertTurn("Player Turn", Color.Green);
             Assert.AreEqual("", Find("TbDice").Text);
-            Assert.IsFalse(Menu("MscriptFileUndo").Enabled);
+            Assert.IsFalse(Menu("MsFileUndo").Enabled);
             Assert.IsFalse(Menu("MsFileNewGame").Enabled);
             Roll("Computer Turn", Color.Navy, Color.Green);
         }
@@ -162,18 +162,18 @@ namespace SnakeInitial.Tests
             Point trail = Find("Pbtrail").Location;
             Color dice = Find("TbDice").ForeColor;
             Dice().PerformClick();
-            Menu("MscriptFileUndo").PerformClick();
+            Menu("MsFileUndo").PerformClick();
             AssertTurn("Player Turn", Color.Green);
             Assert.AreEqual("", Find("TbDice").Text);
             Assert.AreEqual(dice, Find("TbDice").ForeColor);
             Assert.AreEqual(trail, Find("Pbtrail").Location);
-            Assert.IsFalse(Menu("MscriptFileUndo").Enabled);
+            Assert.IsFalse(Menu("MsFileUndo").Enabled);
 
             Menu("ObjPlayer3").PerformClick();
             Dice().PerformClick();
             string first = Find("TbDice").Text;
             Dice().PerformClick();
-            Menu("MscriptFileUndo").PerformClick();
+            Menu("MsFileUndo").PerformClick();
             AssertTurn("Player 2 Turn", Color.Navy);
             Assert.AreEqual(first, Find("TbDice").Text);
             Assert.AreEqual(Color.Green, Find("TbDice").ForeColor);
@@ -191,7 +191,7 @@ namespace SnakeInitial.Tests
         [Test]
         public void AboutShowsAMessageBox()
         {
-            Assert.IsTrue(SeesMessageBox("MScriptHelpAboutSBPC"));
+            Assert.IsTrue(SeesMessageBox("MsHelpAboutSBPC"));
         }
 
         [Test]
